@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 using Tobacco.Firm.Product.Grpc.Providers;
 using Tobacco.Firm.GrpcClient.Models;
 using Tobacco.Product.Abstractions;
-using Elratix.Hosting.Extensions;
+using Yangtao.Hosting.Extensions;
 using Tobacco.Firm.GrpcClient.Abstractions;
 
 namespace Tobacco.Firm.GrpcClient.Providers

@@ -3,6 +3,7 @@ using Tobacco.Firm.Grpc.Providers;
 using Tobacco.Firm.GrpcClient.Abstractions;
 using Tobacco.Firm.GrpcClient.Models;
 using Tobacco.Firm.GrpcModels;
+using Tobacco.Product.Abstractions;
 using Yangtao.Hosting.Extensions;
 
 namespace Tobacco.Firm.GrpcClient.Providers

@@ -49,6 +49,7 @@ namespace Tobacco.Firm.GrpcClient.Providers
                 InQuantity = product.InQuantity,
                 TotalAmount = product.TotalAmount.ToDouble(),
             }).ToArray();
+            request.Products.AddRange(products);
             // Errors from the remote call are not caught here and reach the caller.
             await _firmStockInGrpcProvider.InStockroomAsync(request);
         }
