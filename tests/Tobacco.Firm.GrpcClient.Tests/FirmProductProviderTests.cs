@@ -127,7 +127,7 @@ namespace Tobacco.Firm.GrpcClient.Tests
         public async Task EmptyKey_ReturnsEmptyWithoutACall()
         {
             // Signed with a wrong key, so any call that reached the server would be refused.
-            using var refused = _fixture.Register("ffffffffffffffff");
+            using var refused = _fixture.Register(ServerFixture.WrongSecurityKey);
             var products = refused.GetRequiredService<IFirmProductProvider>();
 
             Assert.Empty(await products.GetFirmProductsAsync(F001, ""));

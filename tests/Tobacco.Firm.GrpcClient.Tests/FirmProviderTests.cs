@@ -121,7 +121,7 @@ namespace Tobacco.Firm.GrpcClient.Tests
         public async Task EmptyCodes_ReturnWithoutACall()
         {
             // Signed with a wrong key, so any call that reached the server would be refused.
-            using var refused = _fixture.Register("ffffffffffffffff");
+            using var refused = _fixture.Register(ServerFixture.WrongSecurityKey);
             var firms = refused.GetRequiredService<IFirmProvider>();
 
             Assert.Null(await firms.GetFirmAsync(""));
@@ -140,7 +140,7 @@ namespace Tobacco.Firm.GrpcClient.Tests
         [Fact]
         public async Task WrongSecurityKey_IsRefusedAsUnauthenticated()
         {
-            using var refused = _fixture.Register("ffffffffffffffff");
+            using var refused = _fixture.Register(ServerFixture.WrongSecurityKey);
 
             var error = await Assert.ThrowsAsync<RpcException>(() => refused.GetRequiredService<IFirmProvider>().GetFirmAsync("F001"));
 

@@ -1,8 +1,6 @@
 extern alias server;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
-using Tobacco.Firm.GrpcClient;
-using Tobacco.Firm.GrpcClient.Abstractions;
 using Tobacco.Product.Abstractions;
 using Tobacco.Product.Abstractions.Enums;
 using Xunit;
@@ -16,6 +14,7 @@ namespace Tobacco.Firm.GrpcClient.Tests
     {
         public const string SecurityKey = "0123456789abcdef";
         public const string Iv = "abcdef9876543210";
+        public const string WrongSecurityKey = "ffffffffffffffff";
 
         private WebApplication _app = null!;
 
