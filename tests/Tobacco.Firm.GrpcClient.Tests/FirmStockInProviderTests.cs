@@ -20,9 +20,6 @@ namespace Tobacco.Firm.GrpcClient.Tests
         {
             var stockIn = new FirmStockIn
             {
-#pragma warning disable CS0618 // the provider still sends it as FirmCode
-                ChannelCode = "F001",
-#pragma warning restore CS0618
                 Customer = "张三",
                 DeliveryOrderId = "D20261215-01",
                 TotalQuantity = 3,
@@ -37,7 +34,7 @@ namespace Tobacco.Firm.GrpcClient.Tests
             await _fixture.Services.GetRequiredService<IFirmStockInProvider>().InStockAsync(stockIn);
 
             var received = Assert.Single(_fixture.StockIns.Received, a => a.DeliveryOrderId == "D20261215-01");
-            Assert.Equal(("F001", "张三", 3, 25.75), (received.FirmCode, received.Customer, received.TotalQuantity, received.TotalAmount));
+            Assert.Equal(((string?)null, "张三", 3, 25.75), (received.FirmCode, received.Customer, received.TotalQuantity, received.TotalAmount));
             Assert.Equal(new[] { ("P001", "软红塔", 8.25, 1, 8.25), ("P002", "精白沙", 8.75, 2, 17.5) },
                 received.Products.Select(a => (a.ProductCode, a.FirmProductName, a.Price, a.InQuantity, a.TotalAmount)));
         }
