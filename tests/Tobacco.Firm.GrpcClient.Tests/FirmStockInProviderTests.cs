@@ -35,8 +35,8 @@ namespace Tobacco.Firm.GrpcClient.Tests
 
             var received = Assert.Single(_fixture.StockIns.Received, a => a.DeliveryOrderId == "D20261215-01");
             Assert.Equal(((string?)null, "张三", 3, 25.75), (received.FirmCode, received.Customer, received.TotalQuantity, received.TotalAmount));
-            Assert.Equal(new[] { ("P001", "软红塔", 8.25, 1, 8.25), ("P002", "精白沙", 8.75, 2, 17.5) },
-                received.Products.Select(a => (a.ProductCode, a.FirmProductName, a.Price, a.InQuantity, a.TotalAmount)));
+            Assert.Equal(new[] { ("P001", "红塔山（软经典）", "软红塔", 8.25, 1, 8.25), ("P002", "白沙（硬精品）", "精白沙", 8.75, 2, 17.5) },
+                received.Products.Select(a => (a.ProductCode, a.ProductName, a.FirmProductName, a.Price, a.InQuantity, a.TotalAmount)));
         }
     }
 }
